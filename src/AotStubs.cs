@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// would go with them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the method through stripping. Each stub is named for a component type, but its

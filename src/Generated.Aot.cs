@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// and ahead-of-time compilation. [Preserve] on the class and on every method stops the stubs
     /// themselves from being stripped, since nothing else references them.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Conversion stub for Slider. The operator is declared on UnityEngine.Object and inherited

@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// attribute on the class and on each method stops the managed code stripper from removing
     /// these members.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void Cinemachine_CinemachineStoryboard_op_Equality()

@@ -1,0 +1,36 @@
+// Stand-in for the host's visual scripting runtime (Unity.VisualScripting), which these machines
+// lack and no registry serves. It holds only what src/ uses, so that the stubs build and run.
+using System.Reflection;
+
+namespace Unity.VisualScripting
+{
+    public abstract class InvokerBase
+    {
+        private readonly MethodInfo method;
+
+        protected InvokerBase(MethodInfo method)
+        {
+            this.method = method;
+        }
+
+        // With no method bound there is nothing to call, and the result is null.
+        public object Invoke(object target, params object[] args)
+        {
+            return method?.Invoke(target, args);
+        }
+    }
+
+    public class StaticFunctionInvoker<TParam0, TResult> : InvokerBase
+    {
+        public StaticFunctionInvoker(MethodInfo method) : base(method)
+        {
+        }
+    }
+
+    public class StaticFunctionInvoker<TParam0, TParam1, TResult> : InvokerBase
+    {
+        public StaticFunctionInvoker(MethodInfo method) : base(method)
+        {
+        }
+    }
+}
