@@ -14,9 +14,19 @@ namespace Unity.VisualScripting
         }
 
         // With no method bound there is nothing to call, and the result is null.
-        public object Invoke(object target, params object[] args)
+        public object Invoke(object target)
         {
-            return method?.Invoke(target, args);
+            return method?.Invoke(target, new object[0]);
+        }
+
+        public object Invoke(object target, object arg0)
+        {
+            return method?.Invoke(target, new[] { arg0 });
+        }
+
+        public object Invoke(object target, object arg0, object arg1)
+        {
+            return method?.Invoke(target, new[] { arg0, arg1 });
         }
     }
 

@@ -30,10 +30,10 @@ public class AotStubsTests
     }
 
     [Theory]
-    [InlineData("_op_Implicit", "op_Implicit", typeof(StaticFunctionInvoker<UnityEngine.Object, bool>))]
-    [InlineData("_op_Equality", "op_Equality", typeof(StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>))]
-    [InlineData("_op_Inequality", "op_Inequality", typeof(StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>))]
-    public void EachStubRunsAndReferencesItsOperatorAndInvoker(string suffix, string op, Type invoker)
+    [InlineData("_op_Implicit", "op_Implicit", typeof(StaticFunctionInvoker<UnityEngine.Object, bool>), 1)]
+    [InlineData("_op_Equality", "op_Equality", typeof(StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>), 2)]
+    [InlineData("_op_Inequality", "op_Inequality", typeof(StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>), 2)]
+    public void EachStubRunsAndReferencesItsOperatorAndInvoker(string suffix, string op, Type invoker, int operands)
     {
         MethodInfo[] kind = Stubs.Where(stub => stub.Name.EndsWith(suffix)).ToArray();
         Assert.NotEmpty(kind);
@@ -43,6 +43,8 @@ public class AotStubsTests
             List<MethodBase> referenced = Referenced(stub).ToList();
             Assert.Contains(referenced, m => m.DeclaringType == typeof(UnityEngine.Object) && m.Name == op);
             Assert.Contains(referenced, m => m.IsConstructor && m.DeclaringType == invoker);
+            Assert.Contains(referenced, m => m.DeclaringType == typeof(InvokerBase) && m.Name == "Invoke" && m.GetParameters().Length == 1);
+            Assert.Contains(referenced, m => m.DeclaringType == typeof(InvokerBase) && m.Name == "Invoke" && m.GetParameters().Length == 1 + operands);
         });
     }
 
