@@ -13,7 +13,7 @@ namespace Unity.VisualScripting
             this.method = method;
         }
 
-        // With no method bound there is nothing to call, and the result is null.
+        // With no method bound each form has nothing to call, and its result is null.
         public object Invoke(object target)
         {
             return method?.Invoke(target, new object[0]);
