@@ -15,8 +15,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
         /// <summary>
         /// The Preserve attribute keeps this method, and everything it references, from being
-        /// removed by managed code stripping. The stub only has to be compiled in. Its local
-        /// results are never read.
+        /// removed by managed code stripping. The stub only has to be compiled in. Its results
+        /// are never read.
         /// </summary>
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
@@ -25,19 +25,19 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiler emit native code for this generic instantiation. A scripted graph can then
             // create the same instantiation at runtime. The MethodInfo argument carries no
             // information here. Only the closed generic type matters.
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // default(UnityEngine.Object) is null. The stub needs a value of the parameter type,
             // not a live object.
-            UnityEngine.Object castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit = default(UnityEngine.Object);
+            UnityEngine.Object value = default(UnityEngine.Object);
             // The explicit cast goes through UnityEngine.Object's implicit bool conversion, so
             // that operator is referenced and kept. On null it yields false.
-            bool p0_UnityEngine_EventSystems_UIBehaviour_op_Implicit = (bool)castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit;
+            _ = (bool)value;
             // Calling Invoke with one argument touches the single-argument path of the invoker.
             // Keep the argument count equal to the operator's parameter count.
-            object castResult_UnityEngine_EventSystems_UIBehaviour_op_Implicit = ((InvokerBase)invoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit).Invoke(null, castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit);
+            invoker.Invoke(null, value);
             // The argument-free Invoke overload is referenced separately so that it is also kept
             // for this instantiation.
-            object genericResult_UnityEngine_EventSystems_UIBehaviour_op_Implicit = ((InvokerBase)invoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit).Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -50,19 +50,19 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two Object parameters and a bool result match the signature of UnityEngine.Object's
             // equality operator. Changing any type argument would preserve a different
             // instantiation.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_EventSystems_UIBehaviour_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both operands are null, so the comparison below is true under Object's overloaded
             // equality.
-            UnityEngine.Object castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_EventSystems_UIBehaviour_op_Equality = default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // Using == on two values declared as UnityEngine.Object binds to Object's overloaded
             // operator, not to reference equality.
-            bool p0_UnityEngine_EventSystems_UIBehaviour_op_Equality = castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Equality == argInvoker_UnityEngine_EventSystems_UIBehaviour_op_Equality;
+            _ = left == right;
             // The two-argument Invoke matches the binary operator's arity.
-            object castResult_UnityEngine_EventSystems_UIBehaviour_op_Equality = ((InvokerBase)invoker_UnityEngine_EventSystems_UIBehaviour_op_Equality).Invoke(null, castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Equality, argInvoker_UnityEngine_EventSystems_UIBehaviour_op_Equality);
+            invoker.Invoke(null, left, right);
             // The argument-free overload is referenced too, so both Invoke paths survive
             // stripping.
-            object genericResult_UnityEngine_EventSystems_UIBehaviour_op_Equality = ((InvokerBase)invoker_UnityEngine_EventSystems_UIBehaviour_op_Equality).Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -73,15 +73,15 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The type arguments match UnityEngine.Object's inequality operator signature, which
             // is (Object, Object) returning bool.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality = default(UnityEngine.Object);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // Using != binds to Object's overloaded inequality. With two null operands it yields
             // false.
-            bool p0_UnityEngine_EventSystems_UIBehaviour_op_Inequality = castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality != argInvoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality;
+            _ = left != right;
             // The two-argument Invoke mirrors the binary operator's arity.
-            object castResult_UnityEngine_EventSystems_UIBehaviour_op_Inequality = ((InvokerBase)invoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality).Invoke(null, castInvoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality, argInvoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality);
-            object genericResult_UnityEngine_EventSystems_UIBehaviour_op_Inequality = ((InvokerBase)invoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality).Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -93,12 +93,12 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This is the same closed generic type as the other null-check stubs. Each stub still
             // exists separately, one per scripted member.
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ActivationTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ActivationTrack_op_Implicit = default(UnityEngine.Object);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
             // The cast calls Object's bool conversion. A null value gives false.
-            bool p0_UnityEngine_Timeline_ActivationTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_ActivationTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_ActivationTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_ActivationTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_ActivationTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_ActivationTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_ActivationTrack_op_Implicit).Invoke(null);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -108,13 +108,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ActivationTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ActivationTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_ActivationTrack_op_Equality = default(UnityEngine.Object);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // The comparison binds to Object's == overload. Two nulls compare equal.
-            bool p0_UnityEngine_Timeline_ActivationTrack_op_Equality = castInvoker_UnityEngine_Timeline_ActivationTrack_op_Equality == argInvoker_UnityEngine_Timeline_ActivationTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_ActivationTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_ActivationTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_ActivationTrack_op_Equality, argInvoker_UnityEngine_Timeline_ActivationTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_ActivationTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_ActivationTrack_op_Equality).Invoke(null);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -123,13 +123,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ActivationTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ActivationTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_ActivationTrack_op_Inequality = default(UnityEngine.Object);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // The comparison binds to Object's != overload.
-            bool p0_UnityEngine_Timeline_ActivationTrack_op_Inequality = castInvoker_UnityEngine_Timeline_ActivationTrack_op_Inequality != argInvoker_UnityEngine_Timeline_ActivationTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_ActivationTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_ActivationTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_ActivationTrack_op_Inequality, argInvoker_UnityEngine_Timeline_ActivationTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_ActivationTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_ActivationTrack_op_Inequality).Invoke(null);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -139,11 +139,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit;
-            object castResult_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit);
-            object genericResult_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -153,12 +153,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality = castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality == argInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality;
-            object castResult_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality, argInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality);
-            object genericResult_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -167,12 +167,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality = castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality != argInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality;
-            object castResult_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality, argInvoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality);
-            object genericResult_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -181,11 +181,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AnimationTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AnimationTrack_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AnimationTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_AnimationTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_AnimationTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_AnimationTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_AnimationTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationTrack_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -194,12 +194,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AnimationTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AnimationTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AnimationTrack_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AnimationTrack_op_Equality = castInvoker_UnityEngine_Timeline_AnimationTrack_op_Equality == argInvoker_UnityEngine_Timeline_AnimationTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_AnimationTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_AnimationTrack_op_Equality, argInvoker_UnityEngine_Timeline_AnimationTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_AnimationTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationTrack_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -208,12 +208,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AnimationTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AnimationTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AnimationTrack_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AnimationTrack_op_Inequality = castInvoker_UnityEngine_Timeline_AnimationTrack_op_Inequality != argInvoker_UnityEngine_Timeline_AnimationTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_AnimationTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_AnimationTrack_op_Inequality, argInvoker_UnityEngine_Timeline_AnimationTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_AnimationTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AnimationTrack_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -222,11 +222,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_TimelineAsset_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_TimelineAsset_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_TimelineAsset_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_TimelineAsset_op_Implicit;
-            object castResult_UnityEngine_Timeline_TimelineAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_TimelineAsset_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_TimelineAsset_op_Implicit);
-            object genericResult_UnityEngine_Timeline_TimelineAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_TimelineAsset_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -235,12 +235,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_TimelineAsset_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_TimelineAsset_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_TimelineAsset_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_TimelineAsset_op_Equality = castInvoker_UnityEngine_Timeline_TimelineAsset_op_Equality == argInvoker_UnityEngine_Timeline_TimelineAsset_op_Equality;
-            object castResult_UnityEngine_Timeline_TimelineAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_TimelineAsset_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_TimelineAsset_op_Equality, argInvoker_UnityEngine_Timeline_TimelineAsset_op_Equality);
-            object genericResult_UnityEngine_Timeline_TimelineAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_TimelineAsset_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -249,12 +249,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_TimelineAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_TimelineAsset_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_TimelineAsset_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_TimelineAsset_op_Inequality = castInvoker_UnityEngine_Timeline_TimelineAsset_op_Inequality != argInvoker_UnityEngine_Timeline_TimelineAsset_op_Inequality;
-            object castResult_UnityEngine_Timeline_TimelineAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_TimelineAsset_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_TimelineAsset_op_Inequality, argInvoker_UnityEngine_Timeline_TimelineAsset_op_Inequality);
-            object genericResult_UnityEngine_Timeline_TimelineAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_TimelineAsset_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -263,11 +263,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_TrackAsset_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_TrackAsset_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_TrackAsset_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_TrackAsset_op_Implicit;
-            object castResult_UnityEngine_Timeline_TrackAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_TrackAsset_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_TrackAsset_op_Implicit);
-            object genericResult_UnityEngine_Timeline_TrackAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_TrackAsset_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -276,12 +276,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_TrackAsset_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_TrackAsset_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_TrackAsset_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_TrackAsset_op_Equality = castInvoker_UnityEngine_Timeline_TrackAsset_op_Equality == argInvoker_UnityEngine_Timeline_TrackAsset_op_Equality;
-            object castResult_UnityEngine_Timeline_TrackAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_TrackAsset_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_TrackAsset_op_Equality, argInvoker_UnityEngine_Timeline_TrackAsset_op_Equality);
-            object genericResult_UnityEngine_Timeline_TrackAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_TrackAsset_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -290,12 +290,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_TrackAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_TrackAsset_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_TrackAsset_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_TrackAsset_op_Inequality = castInvoker_UnityEngine_Timeline_TrackAsset_op_Inequality != argInvoker_UnityEngine_Timeline_TrackAsset_op_Inequality;
-            object castResult_UnityEngine_Timeline_TrackAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_TrackAsset_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_TrackAsset_op_Inequality, argInvoker_UnityEngine_Timeline_TrackAsset_op_Inequality);
-            object genericResult_UnityEngine_Timeline_TrackAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_TrackAsset_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -304,11 +304,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit;
-            object castResult_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit);
-            object genericResult_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -317,12 +317,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AudioPlayableAsset_op_Equality = castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality == argInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality;
-            object castResult_UnityEngine_Timeline_AudioPlayableAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality, argInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality);
-            object genericResult_UnityEngine_Timeline_AudioPlayableAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -331,12 +331,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality = castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality != argInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality;
-            object castResult_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality, argInvoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality);
-            object genericResult_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -345,11 +345,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AudioTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AudioTrack_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AudioTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_AudioTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_AudioTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AudioTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_AudioTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_AudioTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_AudioTrack_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -358,12 +358,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AudioTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AudioTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AudioTrack_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AudioTrack_op_Equality = castInvoker_UnityEngine_Timeline_AudioTrack_op_Equality == argInvoker_UnityEngine_Timeline_AudioTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_AudioTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_AudioTrack_op_Equality, argInvoker_UnityEngine_Timeline_AudioTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_AudioTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioTrack_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -372,12 +372,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_AudioTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_AudioTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_AudioTrack_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_AudioTrack_op_Inequality = castInvoker_UnityEngine_Timeline_AudioTrack_op_Inequality != argInvoker_UnityEngine_Timeline_AudioTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_AudioTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_AudioTrack_op_Inequality, argInvoker_UnityEngine_Timeline_AudioTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_AudioTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_AudioTrack_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -386,11 +386,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit;
-            object castResult_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit);
-            object genericResult_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -399,12 +399,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_ControlPlayableAsset_op_Equality = castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality == argInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality;
-            object castResult_UnityEngine_Timeline_ControlPlayableAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality, argInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality);
-            object genericResult_UnityEngine_Timeline_ControlPlayableAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -413,12 +413,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality = castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality != argInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality;
-            object castResult_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality, argInvoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality);
-            object genericResult_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -427,11 +427,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ControlTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ControlTrack_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_ControlTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_ControlTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_ControlTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_ControlTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_ControlTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_ControlTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_ControlTrack_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -440,12 +440,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ControlTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ControlTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_ControlTrack_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_ControlTrack_op_Equality = castInvoker_UnityEngine_Timeline_ControlTrack_op_Equality == argInvoker_UnityEngine_Timeline_ControlTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_ControlTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_ControlTrack_op_Equality, argInvoker_UnityEngine_Timeline_ControlTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_ControlTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlTrack_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -454,12 +454,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_ControlTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_ControlTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_ControlTrack_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_ControlTrack_op_Inequality = castInvoker_UnityEngine_Timeline_ControlTrack_op_Inequality != argInvoker_UnityEngine_Timeline_ControlTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_ControlTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_ControlTrack_op_Inequality, argInvoker_UnityEngine_Timeline_ControlTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_ControlTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_ControlTrack_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -468,11 +468,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_Marker_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_Marker_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_Marker_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_Marker_op_Implicit;
-            object castResult_UnityEngine_Timeline_Marker_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_Marker_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_Marker_op_Implicit);
-            object genericResult_UnityEngine_Timeline_Marker_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_Marker_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -481,12 +481,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_Marker_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_Marker_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_Marker_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_Marker_op_Equality = castInvoker_UnityEngine_Timeline_Marker_op_Equality == argInvoker_UnityEngine_Timeline_Marker_op_Equality;
-            object castResult_UnityEngine_Timeline_Marker_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_Marker_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_Marker_op_Equality, argInvoker_UnityEngine_Timeline_Marker_op_Equality);
-            object genericResult_UnityEngine_Timeline_Marker_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_Marker_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -495,12 +495,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_Marker_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_Marker_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_Marker_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_Marker_op_Inequality = castInvoker_UnityEngine_Timeline_Marker_op_Inequality != argInvoker_UnityEngine_Timeline_Marker_op_Inequality;
-            object castResult_UnityEngine_Timeline_Marker_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_Marker_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_Marker_op_Inequality, argInvoker_UnityEngine_Timeline_Marker_op_Inequality);
-            object genericResult_UnityEngine_Timeline_Marker_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_Marker_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -509,11 +509,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_MarkerTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_MarkerTrack_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_MarkerTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_MarkerTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_MarkerTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_MarkerTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_MarkerTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_MarkerTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_MarkerTrack_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -522,12 +522,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_MarkerTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_MarkerTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_MarkerTrack_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_MarkerTrack_op_Equality = castInvoker_UnityEngine_Timeline_MarkerTrack_op_Equality == argInvoker_UnityEngine_Timeline_MarkerTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_MarkerTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_MarkerTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_MarkerTrack_op_Equality, argInvoker_UnityEngine_Timeline_MarkerTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_MarkerTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_MarkerTrack_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -536,12 +536,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_MarkerTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_MarkerTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_MarkerTrack_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_MarkerTrack_op_Inequality = castInvoker_UnityEngine_Timeline_MarkerTrack_op_Inequality != argInvoker_UnityEngine_Timeline_MarkerTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_MarkerTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_MarkerTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_MarkerTrack_op_Inequality, argInvoker_UnityEngine_Timeline_MarkerTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_MarkerTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_MarkerTrack_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -550,11 +550,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalAsset_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalAsset_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalAsset_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_SignalAsset_op_Implicit;
-            object castResult_UnityEngine_Timeline_SignalAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalAsset_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_SignalAsset_op_Implicit);
-            object genericResult_UnityEngine_Timeline_SignalAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalAsset_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -563,12 +563,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalAsset_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalAsset_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalAsset_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalAsset_op_Equality = castInvoker_UnityEngine_Timeline_SignalAsset_op_Equality == argInvoker_UnityEngine_Timeline_SignalAsset_op_Equality;
-            object castResult_UnityEngine_Timeline_SignalAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalAsset_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalAsset_op_Equality, argInvoker_UnityEngine_Timeline_SignalAsset_op_Equality);
-            object genericResult_UnityEngine_Timeline_SignalAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalAsset_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -577,12 +577,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalAsset_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalAsset_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalAsset_op_Inequality = castInvoker_UnityEngine_Timeline_SignalAsset_op_Inequality != argInvoker_UnityEngine_Timeline_SignalAsset_op_Inequality;
-            object castResult_UnityEngine_Timeline_SignalAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalAsset_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalAsset_op_Inequality, argInvoker_UnityEngine_Timeline_SignalAsset_op_Inequality);
-            object genericResult_UnityEngine_Timeline_SignalAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalAsset_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -591,11 +591,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalEmitter_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalEmitter_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalEmitter_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_SignalEmitter_op_Implicit;
-            object castResult_UnityEngine_Timeline_SignalEmitter_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalEmitter_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_SignalEmitter_op_Implicit);
-            object genericResult_UnityEngine_Timeline_SignalEmitter_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalEmitter_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -604,12 +604,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalEmitter_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalEmitter_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalEmitter_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalEmitter_op_Equality = castInvoker_UnityEngine_Timeline_SignalEmitter_op_Equality == argInvoker_UnityEngine_Timeline_SignalEmitter_op_Equality;
-            object castResult_UnityEngine_Timeline_SignalEmitter_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalEmitter_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalEmitter_op_Equality, argInvoker_UnityEngine_Timeline_SignalEmitter_op_Equality);
-            object genericResult_UnityEngine_Timeline_SignalEmitter_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalEmitter_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -618,12 +618,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalEmitter_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalEmitter_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalEmitter_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalEmitter_op_Inequality = castInvoker_UnityEngine_Timeline_SignalEmitter_op_Inequality != argInvoker_UnityEngine_Timeline_SignalEmitter_op_Inequality;
-            object castResult_UnityEngine_Timeline_SignalEmitter_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalEmitter_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalEmitter_op_Inequality, argInvoker_UnityEngine_Timeline_SignalEmitter_op_Inequality);
-            object genericResult_UnityEngine_Timeline_SignalEmitter_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalEmitter_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -632,11 +632,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalReceiver_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalReceiver_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalReceiver_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_SignalReceiver_op_Implicit;
-            object castResult_UnityEngine_Timeline_SignalReceiver_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalReceiver_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_SignalReceiver_op_Implicit);
-            object genericResult_UnityEngine_Timeline_SignalReceiver_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalReceiver_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -645,12 +645,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalReceiver_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalReceiver_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalReceiver_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalReceiver_op_Equality = castInvoker_UnityEngine_Timeline_SignalReceiver_op_Equality == argInvoker_UnityEngine_Timeline_SignalReceiver_op_Equality;
-            object castResult_UnityEngine_Timeline_SignalReceiver_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalReceiver_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalReceiver_op_Equality, argInvoker_UnityEngine_Timeline_SignalReceiver_op_Equality);
-            object genericResult_UnityEngine_Timeline_SignalReceiver_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalReceiver_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -659,12 +659,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalReceiver_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalReceiver_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalReceiver_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalReceiver_op_Inequality = castInvoker_UnityEngine_Timeline_SignalReceiver_op_Inequality != argInvoker_UnityEngine_Timeline_SignalReceiver_op_Inequality;
-            object castResult_UnityEngine_Timeline_SignalReceiver_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalReceiver_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalReceiver_op_Inequality, argInvoker_UnityEngine_Timeline_SignalReceiver_op_Inequality);
-            object genericResult_UnityEngine_Timeline_SignalReceiver_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalReceiver_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -673,11 +673,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalTrack_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_SignalTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_SignalTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_SignalTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_SignalTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_SignalTrack_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -686,12 +686,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalTrack_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalTrack_op_Equality = castInvoker_UnityEngine_Timeline_SignalTrack_op_Equality == argInvoker_UnityEngine_Timeline_SignalTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_SignalTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalTrack_op_Equality, argInvoker_UnityEngine_Timeline_SignalTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_SignalTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalTrack_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -700,12 +700,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_SignalTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_SignalTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_SignalTrack_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_SignalTrack_op_Inequality = castInvoker_UnityEngine_Timeline_SignalTrack_op_Inequality != argInvoker_UnityEngine_Timeline_SignalTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_SignalTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_SignalTrack_op_Inequality, argInvoker_UnityEngine_Timeline_SignalTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_SignalTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_SignalTrack_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -714,11 +714,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_GroupTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_GroupTrack_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_GroupTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_GroupTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_GroupTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_GroupTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_GroupTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_GroupTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_GroupTrack_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -727,12 +727,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_GroupTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_GroupTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_GroupTrack_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_GroupTrack_op_Equality = castInvoker_UnityEngine_Timeline_GroupTrack_op_Equality == argInvoker_UnityEngine_Timeline_GroupTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_GroupTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_GroupTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_GroupTrack_op_Equality, argInvoker_UnityEngine_Timeline_GroupTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_GroupTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_GroupTrack_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -741,12 +741,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_GroupTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_GroupTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_GroupTrack_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_GroupTrack_op_Inequality = castInvoker_UnityEngine_Timeline_GroupTrack_op_Inequality != argInvoker_UnityEngine_Timeline_GroupTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_GroupTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_GroupTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_GroupTrack_op_Inequality, argInvoker_UnityEngine_Timeline_GroupTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_GroupTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_GroupTrack_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -755,11 +755,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_Timeline_PlayableTrack_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_PlayableTrack_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_PlayableTrack_op_Implicit = (bool)castInvoker_UnityEngine_Timeline_PlayableTrack_op_Implicit;
-            object castResult_UnityEngine_Timeline_PlayableTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_PlayableTrack_op_Implicit).Invoke(null, castInvoker_UnityEngine_Timeline_PlayableTrack_op_Implicit);
-            object genericResult_UnityEngine_Timeline_PlayableTrack_op_Implicit = ((InvokerBase)invoker_UnityEngine_Timeline_PlayableTrack_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -768,12 +768,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_PlayableTrack_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_PlayableTrack_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_PlayableTrack_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_PlayableTrack_op_Equality = castInvoker_UnityEngine_Timeline_PlayableTrack_op_Equality == argInvoker_UnityEngine_Timeline_PlayableTrack_op_Equality;
-            object castResult_UnityEngine_Timeline_PlayableTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_PlayableTrack_op_Equality).Invoke(null, castInvoker_UnityEngine_Timeline_PlayableTrack_op_Equality, argInvoker_UnityEngine_Timeline_PlayableTrack_op_Equality);
-            object genericResult_UnityEngine_Timeline_PlayableTrack_op_Equality = ((InvokerBase)invoker_UnityEngine_Timeline_PlayableTrack_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -782,12 +782,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_Timeline_PlayableTrack_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_Timeline_PlayableTrack_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_Timeline_PlayableTrack_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_Timeline_PlayableTrack_op_Inequality = castInvoker_UnityEngine_Timeline_PlayableTrack_op_Inequality != argInvoker_UnityEngine_Timeline_PlayableTrack_op_Inequality;
-            object castResult_UnityEngine_Timeline_PlayableTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_PlayableTrack_op_Inequality).Invoke(null, castInvoker_UnityEngine_Timeline_PlayableTrack_op_Inequality, argInvoker_UnityEngine_Timeline_PlayableTrack_op_Inequality);
-            object genericResult_UnityEngine_Timeline_PlayableTrack_op_Inequality = ((InvokerBase)invoker_UnityEngine_Timeline_PlayableTrack_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -797,11 +797,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_InputActionAsset_op_Implicit()
         {
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_InputSystem_InputActionAsset_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Implicit = default(UnityEngine.Object);
-            bool p0_UnityEngine_InputSystem_InputActionAsset_op_Implicit = (bool)castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Implicit;
-            object castResult_UnityEngine_InputSystem_InputActionAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_InputSystem_InputActionAsset_op_Implicit).Invoke(null, castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Implicit);
-            object genericResult_UnityEngine_InputSystem_InputActionAsset_op_Implicit = ((InvokerBase)invoker_UnityEngine_InputSystem_InputActionAsset_op_Implicit).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            _ = (bool)value;
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -810,12 +810,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_InputActionAsset_op_Equality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_InputSystem_InputActionAsset_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Equality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_InputSystem_InputActionAsset_op_Equality = default(UnityEngine.Object);
-            bool p0_UnityEngine_InputSystem_InputActionAsset_op_Equality = castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Equality == argInvoker_UnityEngine_InputSystem_InputActionAsset_op_Equality;
-            object castResult_UnityEngine_InputSystem_InputActionAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_InputSystem_InputActionAsset_op_Equality).Invoke(null, castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Equality, argInvoker_UnityEngine_InputSystem_InputActionAsset_op_Equality);
-            object genericResult_UnityEngine_InputSystem_InputActionAsset_op_Equality = ((InvokerBase)invoker_UnityEngine_InputSystem_InputActionAsset_op_Equality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -824,12 +824,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_InputActionAsset_op_Inequality()
         {
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            UnityEngine.Object castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality = default(UnityEngine.Object);
-            UnityEngine.Object argInvoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality = default(UnityEngine.Object);
-            bool p0_UnityEngine_InputSystem_InputActionAsset_op_Inequality = castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality != argInvoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality;
-            object castResult_UnityEngine_InputSystem_InputActionAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality).Invoke(null, castInvoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality, argInvoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality);
-            object genericResult_UnityEngine_InputSystem_InputActionAsset_op_Inequality = ((InvokerBase)invoker_UnityEngine_InputSystem_InputActionAsset_op_Inequality).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
     }
 }
