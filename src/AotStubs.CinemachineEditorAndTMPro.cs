@@ -21,11 +21,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_VertexZoom_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
+			UnityEngine.Object value = null;
 			// The explicit bool cast goes through UnityEngine.Object's implicit truth operator,
 			// which treats a destroyed engine object as false as well as a null reference, so a
 			// scripted truth test on any engine object resolves to this operator.
-			var b = (bool)o6;
+			var result = (bool)value;
 			// Constructing the invoker closes StaticFunctionInvoker over UnityEngine.Object and
 			// bool, so the ahead-of-time compiler emits native code for that exact generic shape;
 			// without a concrete reference such as this one, the shape would have no compiled body
@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// each call path the visual scripting runtime may take through this invoker has
 			// compiled code; the call here is only a reference point, and keeping the method alive
 			// depends on the Preserve attribute rather than on anything calling it.
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			// This overload takes no operand, so it is referenced separately from the one above;
 			// dropping either reference could leave that call path without compiled code.
 			f.Invoke(null);
@@ -48,17 +48,17 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_VertexZoom_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// UnityEngine.Object overloads == so that two references compare equal when both are
 			// null or destroyed; naming the operator here keeps that overload compiled for
 			// scripted comparisons.
-			var b = (o8 == o9);
+			var result = (left == right);
 			// Equality and inequality share the two-operand, bool-returning invoker shape, so this
 			// instantiation serves both; the same closed generic shape is harmless to repeat in
 			// every stub.
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			// As in the truth stub, the overload with no operands is referenced on its own so that
 			// it is compiled as well as the two-operand one.
 			f.Invoke(null);
@@ -71,13 +71,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_VertexZoom_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// The != overload is kept separately from ==, because the linker keeps only the
 			// operator methods that are actually referenced.
-			var b = (o10 != o11);
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		/// <summary>
@@ -89,30 +89,30 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_WarpTextExample_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_WarpTextExample_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_Examples_WarpTextExample_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		/// <summary>
@@ -123,187 +123,187 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_PostFX_Editor_CinemachineVolumeSettingsEditor_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_PostFX_Editor_CinemachineVolumeSettingsEditor_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_PostFX_Editor_CinemachineVolumeSettingsEditor_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineBrainEditor_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineBrainEditor_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineBrainEditor_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineImpulseChannels_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineImpulseChannels_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineImpulseChannels_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineTool_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineTool_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineTool_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineLensPresets_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineLensPresets_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_CinemachineLensPresets_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_ScriptableObjectUtility_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_ScriptableObjectUtility_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Cinemachine_Editor_ScriptableObjectUtility_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		/// <summary>
@@ -314,63 +314,63 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		/// <summary>
@@ -380,283 +380,283 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Asset_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Asset_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Dropdown_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Dropdown_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Dropdown_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_FontAsset_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_FontAsset_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputField_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputField_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
-			UnityEngine.Object o6 = null;
-			var b = (bool)o6;
+			UnityEngine.Object value = null;
+			var result = (bool)value;
 			var f = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			f.Invoke(null, o6);
+			f.Invoke(null, value);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputValidator_op_Equality()
 		{
-			UnityEngine.Object o8 = null;
-			UnityEngine.Object o9 = null;
-			var b = (o8 == o9);
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
+			var result = (left == right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o8, o9);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputValidator_op_Inequality()
 		{
-			UnityEngine.Object o10 = null;
+			UnityEngine.Object left = null;
 			// Locals are declared null and never read afterwards; only the compile-time references
 			// matter, and the ahead-of-time build does not need these methods to run for their
 			// calls to be compiled.
-			UnityEngine.Object o11 = null;
-			var b = (o10 != o11);
+			UnityEngine.Object right = null;
+			var result = (left != right);
 			var f = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			f.Invoke(null, o10, o11);
+			f.Invoke(null, left, right);
 			f.Invoke(null);
 		}
 	}
