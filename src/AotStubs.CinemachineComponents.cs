@@ -69,9 +69,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // equality stubs, so it needs its own reference.
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            // The cast to object sets the static type of the lone null. That fixes which Invoke
-            // overload the call binds to and keeps it apart from the two-argument call above.
-            funcInvoker.Invoke((object)null);
+            // The target-only overload is referenced apart from the one-operand call above.
+            funcInvoker.Invoke(null);
         }
 
         /// <summary>
@@ -117,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -154,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -191,8 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            // The cast picks the single-object overload, as in the target group conversion stub.
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -224,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -256,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -292,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -324,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -356,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -388,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -420,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -452,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -484,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -516,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -552,8 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            // The cast picks the single-object overload, as in the target group conversion stub.
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -588,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -623,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -658,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -694,8 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result = (bool)arg;
             var funcInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             funcInvoker.Invoke(null, arg);
-            // The cast picks the single-object overload, as in the target group conversion stub.
-            funcInvoker.Invoke((object)null);
+            funcInvoker.Invoke(null);
         }
     }
 }
